@@ -11,7 +11,7 @@ namespace Spiffy.Tests
     public class ResourcesTests
     {
         // The values of the class's properties of type T, each read through its own getter, by name.
-        private static Dictionary<string, T> ValuesOf<T>() where T : class
+        private static Dictionary<string, T> ValuesOf<T>()
         {
             return typeof(Resources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic)
                 .Where(p => p.PropertyType == typeof(T))
